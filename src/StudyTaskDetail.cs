@@ -1,0 +1,12 @@
+using System;
+
+namespace JalviVo.Model
+{
+    /// <summary>
+    /// 学习安排细目
+    /// </summary>
+    [Serializable]
+    public class StudyTaskDetail
+    {
+    }
+}
