@@ -8,7 +8,7 @@ namespace JalviVo.Model
     /// serializable, or cloning throws.
     /// </summary>
     [Serializable]
-    public class PaperExamRecord
+    public class PaperExamRecord : ICloneable
     {
         private int _recordid;
         private string _username;
@@ -130,6 +130,11 @@ namespace JalviVo.Model
         {
             get { return _isExperience; }
             set { _isExperience = value; }
+        }
+
+        public object Clone()
+        {
+            return this.DeepClone<PaperExamRecord>();
         }
     }
 
