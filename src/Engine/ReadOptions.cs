@@ -107,7 +107,7 @@ namespace JalviVo.Model.Engine
             {
                 // Strips characters not allowed in file names, so "a:b?c" is stored as "abc". A
                 // null value makes Regex.Replace throw.
-                _category = Regex.Replace(value, @"[\/:*?""<>|]", string.Empty);
+                _category = Regex.Replace(value, @"[\\/:*?""<>|]", string.Empty);
             }
 
             get { return _category; }
