@@ -409,7 +409,7 @@ namespace JalviVo.Model.Engine
         private string GetMD5String(string sText)
         {
             byte[] b, hashByte;
-            MD5 md5CSP = new MD5CryptoServiceProvider();
+            using MD5 md5CSP = new MD5CryptoServiceProvider();
 
             b = System.Text.Encoding.UTF8.GetBytes(sText);
             hashByte = md5CSP.ComputeHash(b);

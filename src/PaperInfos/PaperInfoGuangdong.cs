@@ -4,8 +4,7 @@ using System.Collections.Generic;
 namespace JalviVo.Model.PaperInfos
 {
     /// <summary>
-    /// Marked serializable so the paper can be saved whole; Topic itself carries no such attribute,
-    /// so binary serialization of a filled paper needs it too.
+    /// Marked serializable so the paper can be saved whole, with its Topic members marked too.
     /// </summary>
     [Serializable]
     public  class PaperInfoGuangdong
@@ -46,6 +45,7 @@ namespace JalviVo.Model.PaperInfos
     /// A group of questions under one id; TopicInfos is never created here, so it stays null until
     /// assigned.
     /// </summary>
+    [Serializable]
     public class Topic
     {
         private string _topicId;

@@ -1,7 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using JalviVo.Model.PaperInfos;
 using Newtonsoft.Json;
 using Xunit;
+
+#pragma warning disable SYSLIB0011 // BinaryFormatter, as ModelHelper.DeepClone uses it
 
 namespace JalviVo.Model.Tests
 {
@@ -31,6 +37,21 @@ namespace JalviVo.Model.Tests
                 Assert.NotSame(record.StudyTask, copy.StudyTask);
                 Assert.NotSame(record.StudyTask.StudyTaskDetail, copy.StudyTask.StudyTaskDetail);
             }
+        }
+
+        [Fact]
+        public void FilledGuangdongPaper_GoesThroughBinarySerialization()
+        {
+            var topic = new Topic { TopicId = "read", TopicInfos = new List<TopicInfo> { new TopicInfo { Id = "1", Audio = "1.mp3" } } };
+            var paper = new PaperInfoGuangdong { PaperId = "gd1", ReadPassage = topic, RolePlays = topic, Retelling = topic };
+
+            var formatter = new BinaryFormatter();
+            using var stream = new MemoryStream();
+            formatter.Serialize(stream, paper);
+            stream.Position = 0;
+            var copy = (PaperInfoGuangdong)formatter.Deserialize(stream);
+
+            Assert.Equal(JsonConvert.SerializeObject(paper), JsonConvert.SerializeObject(copy));
         }
 
         [Theory]
