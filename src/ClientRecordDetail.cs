@@ -12,7 +12,7 @@ namespace JalviVo.Model
         public ClientRecordDetail()
         {
             TotalScore = 0;
-            ListenRecord listenRecord = new ListenRecord
+            ListenRecord = new ListenRecord
             {
                 ListenDialogRecord = new ListenDialogRecord
                 {
@@ -23,7 +23,6 @@ namespace JalviVo.Model
                     Detail = new List<ListenRecordDetail>()
                 }
             };
-            ListenRecord = listenRecord;
             SpeakReadRecord = new SpeakReadRecord
             {
                 Detail = new SpeakRecordDetail()

@@ -19,8 +19,7 @@ namespace JalviVo.Model
                formatter.Serialize(stream, obj);
                // Rewinds to the start so that Deserialize reads the bytes that were just written.
                stream.Seek(0L, SeekOrigin.Begin);
-               var temp = formatter.Deserialize(stream);
-               return (T)temp;
+               return (T)formatter.Deserialize(stream);
             } 
         }
     }

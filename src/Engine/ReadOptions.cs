@@ -339,8 +339,7 @@ namespace JalviVo.Model.Engine
             }
             else
             { 
-                var cloneObj = (ReadOptions)this.MemberwiseClone();
-                return cloneObj;
+                return (ReadOptions)this.MemberwiseClone();
             }
         }
 
