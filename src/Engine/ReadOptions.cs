@@ -120,8 +120,8 @@ namespace JalviVo.Model.Engine
         public WordType GetWordsType() {
             WordType type;
             int wordsType = _wordsType;
-            if(wordsType > 1000)
-                wordsType -= 1000;
+            if(wordsType > (int)WordType.Evaluate)
+                wordsType -= (int)WordType.Evaluate;
             if (Enum.IsDefined(typeof(WordType), wordsType)) {
                 type = (WordType)wordsType;
             } else {
@@ -371,7 +371,7 @@ namespace JalviVo.Model.Engine
         {
              // Both checks are case-sensitive, and the tag must match exactly, attribute quoting
              // included. A null Category or SynthText throws.
-             return this.Vid == 11 || this.Vid == 10020 || this.Vid == 5 || this.Vid == 15 || this.Category.IndexOf("_en") > -1 || this.SynthText.IndexOf("<speak xml:lang=\"en\">") > -1 ? true : false;
+             return this.Vid == 11 || this.Vid == 10020 || this.Vid == 5 || this.Vid == 15 || this.Category.IndexOf("_en") > -1 || this.SynthText.IndexOf("<speak xml:lang=\"en\">") > -1;
         }
 
         public bool IsEvaluate()
@@ -381,13 +381,13 @@ namespace JalviVo.Model.Engine
             if(this.Category.IndexOf("eval") > -1) {
                 return true;
             }
-            return this._wordsType < 1000? false : true;
+            return this._wordsType >= (int)WordType.Evaluate;
         }
 
         public bool IsMp3() {
             // The extension is compared case-insensitively. An empty AudioFile gives false, and a
             // null one throws.
-            return Path.GetExtension(this.AudioFile).ToLower() == ".mp3" ? true : false;
+            return Path.GetExtension(this.AudioFile).ToLower() == ".mp3";
         }
 
         public override string ToString()
