@@ -268,8 +268,7 @@ namespace JalviVo.Model
             if (this.SpeakResponseRecord != null && this.SpeakResponseRecord.Detail != null)
             {
                 this.SpeakResponseRecord.TotalScore = 0;
-                var Detail = this.SpeakResponseRecord.Detail;
-                Detail.ForEach(p =>
+                this.SpeakResponseRecord.Detail.ForEach(p =>
                 {
                     // Each item scales 0–5 down to 0–1, and an item scores 1 only when the scaled
                     // value is at least 0.75. For example, a raw 3.75 gives 0.75 and scores 1,
